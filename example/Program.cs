@@ -1,9 +1,15 @@
 using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using Android.App;
 using Android.BillingClient.Api;
 using Android.Runtime;
+using Com.Amplitude.Api;
 using Com.Quadatro.Models;
 using Com.Quadatro.Utils;
 using Java.Math;
+using Org.Json;
 
 // Subscriptions (001): a paywall product as the SDK hands it over (a Java object), the models built in C#, the enums,
 // and a C# callback that Java calls with the product.
@@ -18,6 +24,24 @@ try {
 	Console.WriteLine ("Java said: " + e.Message);
 }
 Sdk.CallBack (new PrintingCallback (), product);
+
+// Analytics (003): one event with a property, uploaded to a listener of the example's own on 127.0.0.1.
+var probe = new TcpListener (IPAddress.Loopback, 0);
+probe.Start ();
+var url = $"http://127.0.0.1:{((IPEndPoint) probe.LocalEndpoint).Port}/";
+probe.Stop ();
+using var listener = new HttpListener { Prefixes = { url } };
+listener.Start ();
+var received = listener.GetContextAsync ().ContinueWith (t => {
+	var body = new StreamReader (t.Result.Request.InputStream).ReadToEnd ();
+	t.Result.Response.Close ();
+	return body;
+});
+Java.Lang.JavaSystem.SetProperty ("amplitude.serverUrl", url);
+var analytics = Amplitude.Instance.Initialize (Application.Context, "example-key", "user-1");
+analytics.LogEvent ("paywall_shown", new JSONObject ("{\"product\":\"premium_monthly\"}"));
+analytics.UploadEvents ();
+Console.WriteLine ("the listener received: " + received.Result);
 
 class PrintingCallback : Java.Lang.Object, ICallback {
 	public void OnResult (Java.Lang.Object result) => Console.WriteLine ($"Java called back with {result.GetType ().Name} {((QuadatroPaywallProduct) result).VendorProductId}");

@@ -17,6 +17,9 @@ namespace Android.Runtime {
 
 		public static void DeleteLocalRef (IntPtr handle) => Jni.DeleteLocalRef (handle);
 
+		/// <summary>A new local reference to the object's Java peer (zero for null), for returning to Java.</summary>
+		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null || value.Handle == IntPtr.Zero ? IntPtr.Zero : Jni.NewLocalRef (value.Handle);
+
 		/// <summary>A global reference to the class.</summary>
 		public static IntPtr FindClass (string classname) => Peers.Global (Jni.FindClass (classname));
 

@@ -68,6 +68,7 @@ namespace Java.Interop {
 			InstanceMethods = new JniInstanceMethods (this);
 			StaticMethods = new JniStaticMethods (this);
 			StaticFields = new JniStaticFields (this);
+			InstanceFields = new JniInstanceFields (this);
 		}
 
 		public JniType JniPeerType { get; }
@@ -75,6 +76,7 @@ namespace Java.Interop {
 		public JniInstanceMethods InstanceMethods { get; }
 		public JniStaticMethods StaticMethods { get; }
 		public JniStaticFields StaticFields { get; }
+		public JniInstanceFields InstanceFields { get; }
 
 		IntPtr Class => JniPeerType.PeerReference.Handle;
 
@@ -114,6 +116,18 @@ namespace Java.Interop {
 				Jni.CallVoid (CallKind.Nonvirtual, Self (self), m.Class, Id (constructorSignature), parameters);
 			}
 
+			public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+				=> new JniObjectReference (Jni.CallObject (CallKind.Virtual, Self (self), IntPtr.Zero, Id (encodedMember), parameters));
+
+			public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+				=> Jni.CallVoid (CallKind.Virtual, Self (self), IntPtr.Zero, Id (encodedMember), parameters);
+
+			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+				=> Jni.CallBoolean (CallKind.Virtual, Self (self), IntPtr.Zero, Id (encodedMember), parameters);
+
+			public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
+				=> Jni.CallLong (CallKind.Virtual, Self (self), IntPtr.Zero, Id (encodedMember), parameters);
+
 			public JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 				=> new JniObjectReference (Jni.CallObject (CallKind.Nonvirtual, Self (self), m.Class, Id (encodedMember), parameters));
 
@@ -129,6 +143,9 @@ namespace Java.Interop {
 
 			public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
 				=> new JniObjectReference (Jni.CallObject (CallKind.Static, IntPtr.Zero, m.Class, Id (encodedMember), parameters));
+
+			public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters)
+				=> Jni.CallVoid (CallKind.Static, IntPtr.Zero, m.Class, Id (encodedMember), parameters);
 		}
 
 		public sealed class JniStaticFields {
@@ -137,6 +154,22 @@ namespace Java.Interop {
 
 			public JniObjectReference GetObjectValue (string encodedMember)
 				=> new JniObjectReference (Jni.GetStaticObjectField (m.Class, m.Id (Jni.StaticFieldID, encodedMember)));
+		}
+
+		public sealed class JniInstanceFields {
+			readonly JniPeerMembers m;
+			internal JniInstanceFields (JniPeerMembers members) { m = members; }
+
+			IntPtr Id (string key) => m.Id (Jni.FieldID, key);
+
+			public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self)
+				=> new JniObjectReference (Jni.GetObjectField (Self (self), Id (encodedMember)));
+
+			public int GetInt32Value (string encodedMember, IJavaPeerable self) => Jni.GetIntField (Self (self), Id (encodedMember));
+
+			public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Jni.SetObjectField (Self (self), Id (encodedMember), value.Handle);
+
+			public void SetValue (string encodedMember, IJavaPeerable self, int value) => Jni.SetIntField (Self (self), Id (encodedMember), value);
 		}
 	}
 

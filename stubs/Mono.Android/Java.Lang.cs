@@ -129,4 +129,52 @@ namespace Java.Lang {
 			return JNIEnv.GetString (Jni.CallObject (CallKind.Virtual, handle, IntPtr.Zero, id, null), JniHandleOwnership.TransferLocalRef);
 		}
 	}
+
+	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
+	public sealed class Double : Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Double", typeof (Double));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		internal Double (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("java/lang/System", DoNotGenerateAcw = true)]
+	public sealed class JavaSystem : Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/System", typeof (JavaSystem));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		internal JavaSystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register ("setProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "")]
+		public static unsafe string SetProperty (string key, string value)
+		{
+			const string __id = "setProperty.(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;";
+			IntPtr native_key = JNIEnv.NewString (key);
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_key);
+				__args [1] = new JniArgumentValue (native_value);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+				JNIEnv.DeleteLocalRef (native_value);
+			}
+		}
+	}
 }

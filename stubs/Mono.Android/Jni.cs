@@ -237,6 +237,9 @@ namespace Android.Runtime {
 		}
 
 		public static IntPtr GetObjectField (IntPtr self, IntPtr fid) { var e = Env; return Checked (e, ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) fns [95]) (e, self, fid)); }
+		public static int GetIntField (IntPtr self, IntPtr fid) { var e = Env; var r = ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int>) fns [100]) (e, self, fid); Check (e); return r; }
+		public static void SetObjectField (IntPtr self, IntPtr fid, IntPtr value) { var e = Env; ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void>) fns [104]) (e, self, fid, value); Check (e); }
+		public static void SetIntField (IntPtr self, IntPtr fid, int value) { var e = Env; ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, int, void>) fns [109]) (e, self, fid, value); Check (e); }
 		public static IntPtr GetStaticObjectField (IntPtr cls, IntPtr fid) { var e = Env; return Checked (e, ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr>) fns [145]) (e, cls, fid)); }
 
 		public static IntPtr NewString (string s)
