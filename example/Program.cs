@@ -6,6 +6,7 @@ using Android.App;
 using Android.BillingClient.Api;
 using Android.Runtime;
 using Com.Amplitude.Api;
+using Com.Dorberel.Materialcalendarview;
 using Com.Quadatro.Models;
 using Com.Quadatro.Utils;
 using Java.Math;
@@ -24,6 +25,14 @@ try {
 	Console.WriteLine ("Java said: " + e.Message);
 }
 Sdk.CallBack (new PrintingCallback (), product);
+
+// Calendar widget (002): a range selected and the next month shown.
+var calendar = new MaterialCalendarView (Application.Context);
+calendar.SelectionMode = MaterialCalendarView.SelectionModeRange;
+calendar.SelectRange (CalendarDay.From (2024, 1, 27), CalendarDay.From (2024, 2, 2));
+calendar.CurrentDate = CalendarDay.From (2024, 1, 1);
+calendar.GoToNext ();
+Console.WriteLine ($"calendar: {calendar.SelectedDates.Count} days selected from {calendar.SelectedDates [0]} to {calendar.SelectedDate}, showing {calendar.CurrentDate}");
 
 // Analytics (003): one event with a property, uploaded to a listener of the example's own on 127.0.0.1.
 var probe = new TcpListener (IPAddress.Loopback, 0);

@@ -11,10 +11,26 @@ namespace Com.Dorberel.Materialcalendarview {
 		/// <java-name>
 		/// com/dorberel/materialcalendarview/MaterialCalendarView$State
 		/// </java-name>
+		[global::Android.Runtime.Register ("com/dorberel/materialcalendarview/MaterialCalendarView$State", DoNotGenerateAcw=true)]
 		public partial class State : global::Java.Lang.Object {
+			internal static new IntPtr java_class_handle;
+			internal new static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/dorberel/materialcalendarview/MaterialCalendarView$State", ref java_class_handle);
+				}
+			}
 
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
 
+			protected override global::System.Type ThresholdType {
+				get { return typeof (State); }
+			}
 
+			protected State (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+			static Delegate cb_edit;
 			#pragma warning disable 0169
 			/// <summary>
 			/// Returns the delegate for Java's edit callback. It is built on first request and then
@@ -68,6 +84,7 @@ namespace Com.Dorberel.Materialcalendarview {
 				else
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "edit", "()Lcom/dorberel/materialcalendarview/MaterialCalendarView$StateBuilder;")), JniHandleOwnership.TransferLocalRef);
 			}
+			static IntPtr id_edit;
 #pragma warning restore 0169
 		}
 

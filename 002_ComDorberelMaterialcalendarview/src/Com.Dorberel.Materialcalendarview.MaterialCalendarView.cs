@@ -63,7 +63,10 @@ namespace Com.Dorberel.Materialcalendarview {
 				}
 			}
 		}
+		static IntPtr id_getTileHeight;
+		static IntPtr id_setTileHeight_I;
 
+		static Delegate cb_getTileSize;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler is found by name through the third string of the Register attribute on the
@@ -89,6 +92,7 @@ namespace Com.Dorberel.Materialcalendarview {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setTileSize_I;
 #pragma warning disable 0169
 		static Delegate GetSetTileSize_IHandler ()
 		{
@@ -135,7 +139,10 @@ namespace Com.Dorberel.Materialcalendarview {
 				}
 			}
 		}
+		static IntPtr id_getTileSize;
+		static IntPtr id_setTileSize_I;
 
+		static Delegate cb_getTileWidth;
 #pragma warning disable 0169
 		static Delegate GetGetTileWidthHandler ()
 		{
@@ -151,6 +158,7 @@ namespace Com.Dorberel.Materialcalendarview {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setTileWidth_I;
 #pragma warning disable 0169
 		static Delegate GetSetTileWidth_IHandler ()
 		{
@@ -197,7 +205,10 @@ namespace Com.Dorberel.Materialcalendarview {
 				}
 			}
 		}
+		static IntPtr id_getTileWidth;
+		static IntPtr id_setTileWidth_I;
 
+		static Delegate cb_getTitleAnimationOrientation;
 #pragma warning disable 0169
 		static Delegate GetGetTitleAnimationOrientationHandler ()
 		{
@@ -213,6 +224,7 @@ namespace Com.Dorberel.Materialcalendarview {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setTitleAnimationOrientation_I;
 #pragma warning disable 0169
 		static Delegate GetSetTitleAnimationOrientation_IHandler ()
 		{
@@ -259,7 +271,10 @@ namespace Com.Dorberel.Materialcalendarview {
 				}
 			}
 		}
+		static IntPtr id_getTitleAnimationOrientation;
+		static IntPtr id_setTitleAnimationOrientation_I;
 
+		static Delegate cb_getTopbarVisible;
 #pragma warning disable 0169
 		static Delegate GetGetTopbarVisibleHandler ()
 		{
@@ -275,6 +290,7 @@ namespace Com.Dorberel.Materialcalendarview {
 		}
 #pragma warning restore 0169
 
+		static Delegate cb_setTopbarVisible_Z;
 #pragma warning disable 0169
 		static Delegate GetSetTopbarVisible_ZHandler ()
 		{
@@ -323,7 +339,10 @@ namespace Com.Dorberel.Materialcalendarview {
 				}
 			}
 		}
+		static IntPtr id_getTopbarVisible;
+		static IntPtr id_setTopbarVisible_Z;
 
+		static Delegate cb_addDecorator_Lcom_dorberel_materialcalendarview_DayViewDecorator_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is tied by name to the Register attribute on AddDecorator. Renaming it breaks
@@ -369,7 +388,9 @@ namespace Com.Dorberel.Materialcalendarview {
 			// the wrapper could be collected while Java still uses the handle copied into __args.
 			GC.KeepAlive (p0);
 		}
+		static IntPtr id_addDecorator_Lcom_dorberel_materialcalendarview_DayViewDecorator_;
 
+		static Delegate cb_addDecorators_arrayLcom_dorberel_materialcalendarview_DayViewDecorator_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler serves the array overload of addDecorators. The collection overload has its
@@ -434,7 +455,9 @@ namespace Com.Dorberel.Materialcalendarview {
 				GC.KeepAlive (p0);
 			}
 		}
+		static IntPtr id_addDecorators_arrayLcom_dorberel_materialcalendarview_DayViewDecorator_;
 
+		static Delegate cb_addDecorators_Ljava_util_Collection_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This handler serves the Collection overload. The two addDecorators overloads are told
@@ -488,7 +511,9 @@ namespace Com.Dorberel.Materialcalendarview {
 				GC.KeepAlive (p0);
 			}
 		}
+		static IntPtr id_addDecorators_Ljava_util_Collection_;
 
+		static Delegate cb_allowClickDaysOutsideCurrentMonth;
 #pragma warning disable 0169
 		static Delegate GetAllowClickDaysOutsideCurrentMonthHandler ()
 		{
@@ -524,7 +549,9 @@ namespace Com.Dorberel.Materialcalendarview {
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "allowClickDaysOutsideCurrentMonth", "()Z"));
 			}
 		}
+		static IntPtr id_allowClickDaysOutsideCurrentMonth;
 
+		static Delegate cb_canGoBack;
 #pragma warning disable 0169
 		static Delegate GetCanGoBackHandler ()
 		{
@@ -560,7 +587,9 @@ namespace Com.Dorberel.Materialcalendarview {
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "canGoBack", "()Z"));
 			}
 		}
+		static IntPtr id_canGoBack;
 
+		static Delegate cb_canGoForward;
 #pragma warning disable 0169
 		static Delegate GetCanGoForwardHandler ()
 		{
@@ -596,7 +625,9 @@ namespace Com.Dorberel.Materialcalendarview {
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "canGoForward", "()Z"));
 			}
 		}
+		static IntPtr id_canGoForward;
 
+		static Delegate cb_clearSelection;
 #pragma warning disable 0169
 		static Delegate GetClearSelectionHandler ()
 		{
@@ -630,7 +661,9 @@ namespace Com.Dorberel.Materialcalendarview {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearSelection", "()V"));
 			}
 		}
+		static IntPtr id_clearSelection;
 
+		static Delegate cb_dispatchOnDateSelected_Lcom_dorberel_materialcalendarview_CalendarDay_Z;
 #pragma warning disable 0169
 		/// <summary>
 		/// The handler name is tied by string to the Register attribute on DispatchOnDateSelected,
@@ -678,7 +711,9 @@ namespace Com.Dorberel.Materialcalendarview {
 			// This keeps the CalendarDay wrapper alive until Java has finished with its handle.
 			GC.KeepAlive (p0);
 		}
+		static IntPtr id_dispatchOnDateSelected_Lcom_dorberel_materialcalendarview_CalendarDay_Z;
 
+		static Delegate cb_dispatchOnMonthChanged_Lcom_dorberel_materialcalendarview_CalendarDay_;
 #pragma warning disable 0169
 		/// <summary>
 		/// This is tied by name to the handler string for dispatchOnMonthChanged. The cached

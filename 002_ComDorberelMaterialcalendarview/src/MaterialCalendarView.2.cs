@@ -1,15 +1,11 @@
 using System;
 using Android.Runtime;
 using Com.Dorberel.Materialcalendarview.Format;
-using Android.OS;
 using Android.Content;
-using Android.Text;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Android.Views.Accessibility;
 using Java.Lang;
-using Java.Text;
 using Java.Util;
 using AndroidXViewPager = AndroidX.ViewPager;
 
@@ -35,20 +31,20 @@ namespace Com.Dorberel.Materialcalendarview
             // Java picks the most derived override. A managed subclass instead calls the Java
             // implementation nonvirtually, so a C# override that calls base never loops back into
             // itself through Java.
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod  (Handle, id_dispatchOnMonthChanged_Lcom_dorberel_materialcalendarview_CalendarDay_, __args);
-                return;
-            }
             // The nonvirtual path looks up the method ID on ThresholdClass on every call and does
             // not cache it. Only the exact-type path above uses the cached ID.
-            JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dispatchOnMonthChanged", "(Lcom/dorberel/materialcalendarview/CalendarDay;)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dispatchOnMonthChanged", "(Lcom/dorberel/materialcalendarview/CalendarDay;)V"), __args);
 
 			// Keeps the managed CalendarDay reachable until the Java call has returned, so its
-			// peer handle stays valid while Java uses it. The early return above leaves the method
-			// before reaching this line.
+			// peer handle stays valid while Java uses it.
 			GC.KeepAlive (p0);
         }
+        static IntPtr id_dispatchOnMonthChanged_Lcom_dorberel_materialcalendarview_CalendarDay_;
 
+        static Delegate cb_dispatchOnRangeSelected_Lcom_dorberel_materialcalendarview_CalendarDay_Lcom_dorberel_materialcalendarview_CalendarDay_;
 #pragma warning disable 0169
         /// <summary>
         /// Builds the marshalling delegate once and caches it. The Register attribute names this
@@ -92,18 +88,18 @@ namespace Com.Dorberel.Materialcalendarview
             __args [1] = new JValue (p1);
             // Same dispatch split as DispatchOnMonthChanged: a virtual call for the exact type, a
             // nonvirtual call to the Java implementation for managed subclasses.
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod  (Handle, id_dispatchOnRangeSelected_Lcom_dorberel_materialcalendarview_CalendarDay_Lcom_dorberel_materialcalendarview_CalendarDay_, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dispatchOnRangeSelected", "(Lcom/dorberel/materialcalendarview/CalendarDay;Lcom/dorberel/materialcalendarview/CalendarDay;)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "dispatchOnRangeSelected", "(Lcom/dorberel/materialcalendarview/CalendarDay;Lcom/dorberel/materialcalendarview/CalendarDay;)V"), __args);
 
-			// Both range ends are kept alive until the Java call has finished. This line is only
-			// reached on the subclass path.
+			// Both range ends are kept alive until the Java call has finished.
 			GC.KeepAlive (p0);
 			GC.KeepAlive (p1);
         }
+        static IntPtr id_dispatchOnRangeSelected_Lcom_dorberel_materialcalendarview_CalendarDay_Lcom_dorberel_materialcalendarview_CalendarDay_;
 
+        static Delegate cb_goToNext;
 #pragma warning disable 0169
         /// <summary>
         /// Lazily creates and caches the callback used when Java calls goToNext on a managed
@@ -144,7 +140,9 @@ namespace Com.Dorberel.Materialcalendarview
             else
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "goToNext", "()V"));
         }
+        static IntPtr id_goToNext;
 
+        static Delegate cb_goToPrevious;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for goToPrevious, created once and reused.
@@ -182,7 +180,9 @@ namespace Com.Dorberel.Materialcalendarview
             else
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "goToPrevious", "()V"));
         }
+        static IntPtr id_goToPrevious;
 
+        static Delegate cb_invalidateDecorators;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for invalidateDecorators, created once and reused.
@@ -221,7 +221,9 @@ namespace Com.Dorberel.Materialcalendarview
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "invalidateDecorators", "()V"));
             }
         }
+        static IntPtr id_invalidateDecorators;
 
+        static Delegate cb_newState;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for newState. It uses Func because the Java method returns an
@@ -264,7 +266,9 @@ namespace Com.Dorberel.Materialcalendarview
             else
                 return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newState", "()Lcom/dorberel/materialcalendarview/MaterialCalendarView$StateBuilder;")), JniHandleOwnership.TransferLocalRef);
         }
+        static IntPtr id_newState;
 
+        static Delegate cb_onDateClicked_Lcom_dorberel_materialcalendarview_CalendarDay_Z;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for onDateClicked. The Java boolean is marshalled directly as
@@ -307,16 +311,17 @@ namespace Com.Dorberel.Materialcalendarview
             __args [1] = new JValue (p1);
             // Exact type: a virtual call. Subclass: a nonvirtual call to the Java implementation,
             // which avoids recursing into a managed override.
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod  (Handle, id_onDateClicked_Lcom_dorberel_materialcalendarview_CalendarDay_Z, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDateClicked", "(Lcom/dorberel/materialcalendarview/CalendarDay;Z)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDateClicked", "(Lcom/dorberel/materialcalendarview/CalendarDay;Z)V"), __args);
 
-			// Keeps the day's peer alive through the Java call on the subclass path.
+			// Keeps the day's peer alive through the Java call.
 			GC.KeepAlive (p0);
         }
+        static IntPtr id_onDateClicked_Lcom_dorberel_materialcalendarview_CalendarDay_Z;
 
+        static Delegate cb_onDateUnselected_Lcom_dorberel_materialcalendarview_CalendarDay_;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for onDateUnselected, created once and reused.
@@ -352,16 +357,17 @@ namespace Com.Dorberel.Materialcalendarview
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
             // Same virtual and nonvirtual dispatch split as the other protected callbacks.
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod  (Handle, id_onDateUnselected_Lcom_dorberel_materialcalendarview_CalendarDay_, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDateUnselected", "(Lcom/dorberel/materialcalendarview/CalendarDay;)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDateUnselected", "(Lcom/dorberel/materialcalendarview/CalendarDay;)V"), __args);
 
 			// Keeps the day reachable until Java returns from the call.
 			GC.KeepAlive (p0);
         }
+        static IntPtr id_onDateUnselected_Lcom_dorberel_materialcalendarview_CalendarDay_;
 
+        static Delegate cb_onLayout_ZIIII;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for onLayout. Its Action shape must match (ZIIII): one boolean and
@@ -409,7 +415,9 @@ namespace Com.Dorberel.Materialcalendarview
             else
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLayout", "(ZIIII)V"), __args);
         }
+        static IntPtr id_onLayout_ZIIII;
 
+        static Delegate cb_removeDecorator_Lcom_dorberel_materialcalendarview_DayViewDecorator_;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for removeDecorator, created once and reused.
@@ -449,16 +457,17 @@ namespace Com.Dorberel.Materialcalendarview
             __args [0] = new JValue (p0);
             // Same dispatch split as the other methods: a virtual call for the exact type, a
             // nonvirtual call for subclasses.
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod  (Handle, id_removeDecorator_Lcom_dorberel_materialcalendarview_DayViewDecorator_, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeDecorator", "(Lcom/dorberel/materialcalendarview/DayViewDecorator;)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeDecorator", "(Lcom/dorberel/materialcalendarview/DayViewDecorator;)V"), __args);
 
 			// Keeps the decorator wrapper alive through the call.
 			GC.KeepAlive (p0);
         }
+        static IntPtr id_removeDecorator_Lcom_dorberel_materialcalendarview_DayViewDecorator_;
 
+        static Delegate cb_removeDecorators;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for removeDecorators, created once and reused.
@@ -497,7 +506,9 @@ namespace Com.Dorberel.Materialcalendarview
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeDecorators", "()V"));
             }
         }
+        static IntPtr id_removeDecorators;
 
+        static Delegate cb_selectRange_Lcom_dorberel_materialcalendarview_CalendarDay_Lcom_dorberel_materialcalendarview_CalendarDay_;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for selectRange, created once and reused.
@@ -536,17 +547,18 @@ namespace Com.Dorberel.Materialcalendarview
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
             // Exact type: a virtual call. Subclass: a nonvirtual call to the Java implementation.
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod  (Handle, id_selectRange_Lcom_dorberel_materialcalendarview_CalendarDay_Lcom_dorberel_materialcalendarview_CalendarDay_, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "selectRange", "(Lcom/dorberel/materialcalendarview/CalendarDay;Lcom/dorberel/materialcalendarview/CalendarDay;)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "selectRange", "(Lcom/dorberel/materialcalendarview/CalendarDay;Lcom/dorberel/materialcalendarview/CalendarDay;)V"), __args);
 
 			// Both range ends are kept alive until Java returns.
 			GC.KeepAlive (p0);
 			GC.KeepAlive (p1);
         }
+        static IntPtr id_selectRange_Lcom_dorberel_materialcalendarview_CalendarDay_Lcom_dorberel_materialcalendarview_CalendarDay_;
 
+        static Delegate cb_setAllowClickDaysOutsideCurrentMonth_Z;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for setAllowClickDaysOutsideCurrentMonth, created once and reused.
@@ -586,7 +598,9 @@ namespace Com.Dorberel.Materialcalendarview
             else
                 JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAllowClickDaysOutsideCurrentMonth", "(Z)V"), __args);
         }
+        static IntPtr id_setAllowClickDaysOutsideCurrentMonth_Z;
 
+        static Delegate cb_setContentDescriptionArrowFuture_Ljava_lang_CharSequence_;
 #pragma warning disable 0169
         /// <summary>
         /// Callback registration for setContentDescriptionArrowFuture, created once and reused.
@@ -636,6 +650,7 @@ namespace Com.Dorberel.Materialcalendarview
 				GC.KeepAlive (p0);
             }
         }
+        static IntPtr id_setContentDescriptionArrowFuture_Ljava_lang_CharSequence_;
 
         /// <summary>
         /// Convenience overload for .NET strings. Null passes through as a null CharSequence.

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Com.Dorberel.Materialcalendarview.Format;
@@ -12,6 +11,7 @@ namespace Com.Dorberel.Materialcalendarview
 {
     public partial class MaterialCalendarView
     {
+        static Delegate cb_setContentDescriptionArrowPast_Ljava_lang_CharSequence_;
         /// <summary>
         /// The delegate is created once and cached in a static field. The cache keeps it from being
         /// collected while native code still holds a pointer to it. JNINativeWrapper.CreateDelegate
@@ -79,6 +79,7 @@ namespace Com.Dorberel.Materialcalendarview
                 GC.KeepAlive (p0);
             }
         }
+        static IntPtr id_setContentDescriptionArrowPast_Ljava_lang_CharSequence_;
 
         /// <summary>
         /// This is a string convenience overload. A null string is passed through as a null
@@ -95,6 +96,7 @@ namespace Com.Dorberel.Materialcalendarview
             jls_p0?.Dispose ();
         }
 
+        static Delegate cb_setContentDescriptionCalendar_Ljava_lang_CharSequence_;
         static Delegate GetSetContentDescriptionCalendar_Ljava_lang_CharSequence_Handler ()
         {
             if (cb_setContentDescriptionCalendar_Ljava_lang_CharSequence_ == null)
@@ -136,6 +138,7 @@ namespace Com.Dorberel.Materialcalendarview
                 GC.KeepAlive (p0);
             }
         }
+        static IntPtr id_setContentDescriptionCalendar_Ljava_lang_CharSequence_;
 
         /// <summary>
         /// Like the arrow overload: null maps to a null CharSequence, and the temporary Java string
@@ -148,6 +151,7 @@ namespace Com.Dorberel.Materialcalendarview
             jls_p0?.Dispose ();
         }
 
+        static Delegate cb_setCurrentDate_Lcom_dorberel_materialcalendarview_CalendarDay_Z;
         static Delegate GetSetCurrentDate_Lcom_dorberel_materialcalendarview_CalendarDay_ZHandler ()
         {
             if (cb_setCurrentDate_Lcom_dorberel_materialcalendarview_CalendarDay_Z == null)
@@ -180,17 +184,16 @@ namespace Com.Dorberel.Materialcalendarview
             // call after the JNI call ensures.
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod (Handle, id_setCurrentDate_Lcom_dorberel_materialcalendarview_CalendarDay_Z, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentDate", "(Lcom/dorberel/materialcalendarview/CalendarDay;Z)V"), __args);
-            // This sits after the call rather than in a finally block, and it is skipped on the
-            // fast path, which returns early. That is tolerable because the instance call keeps p0
-            // in use until the JNI call has been made.
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentDate", "(Lcom/dorberel/materialcalendarview/CalendarDay;Z)V"), __args);
+            // Keeps p0 reachable until the Java call has returned, on both paths.
             GC.KeepAlive (p0);
         }
+        static IntPtr id_setCurrentDate_Lcom_dorberel_materialcalendarview_CalendarDay_Z;
 
+        static Delegate cb_setCurrentDate_Ljava_util_Calendar_;
         static Delegate GetSetCurrentDate_Ljava_util_Calendar_Handler ()
         {
             if (cb_setCurrentDate_Ljava_util_Calendar_ == null)
@@ -216,14 +219,15 @@ namespace Com.Dorberel.Materialcalendarview
                 id_setCurrentDate_Ljava_util_Calendar_ = JNIEnv.GetMethodID (class_ref, "setCurrentDate", "(Ljava/util/Calendar;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod (Handle, id_setCurrentDate_Ljava_util_Calendar_, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentDate", "(Ljava/util/Calendar;)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentDate", "(Ljava/util/Calendar;)V"), __args);
             GC.KeepAlive (p0);
         }
+        static IntPtr id_setCurrentDate_Ljava_util_Calendar_;
 
+        static Delegate cb_setCurrentDate_Ljava_util_Date_;
         static Delegate GetSetCurrentDate_Ljava_util_Date_Handler ()
         {
             if (cb_setCurrentDate_Ljava_util_Date_ == null)
@@ -249,14 +253,15 @@ namespace Com.Dorberel.Materialcalendarview
                 id_setCurrentDate_Ljava_util_Date_ = JNIEnv.GetMethodID (class_ref, "setCurrentDate", "(Ljava/util/Date;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod (Handle, id_setCurrentDate_Ljava_util_Date_, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentDate", "(Ljava/util/Date;)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentDate", "(Ljava/util/Date;)V"), __args);
             GC.KeepAlive (p0);
         }
+        static IntPtr id_setCurrentDate_Ljava_util_Date_;
 
+        static Delegate cb_setDateSelected_Lcom_dorberel_materialcalendarview_CalendarDay_Z;
         static Delegate GetSetDateSelected_Lcom_dorberel_materialcalendarview_CalendarDay_ZHandler ()
         {
             if (cb_setDateSelected_Lcom_dorberel_materialcalendarview_CalendarDay_Z == null)
@@ -282,14 +287,15 @@ namespace Com.Dorberel.Materialcalendarview
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod (Handle, id_setDateSelected_Lcom_dorberel_materialcalendarview_CalendarDay_Z, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDateSelected", "(Lcom/dorberel/materialcalendarview/CalendarDay;Z)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDateSelected", "(Lcom/dorberel/materialcalendarview/CalendarDay;Z)V"), __args);
             GC.KeepAlive (p0);
         }
+        static IntPtr id_setDateSelected_Lcom_dorberel_materialcalendarview_CalendarDay_Z;
 
+        static Delegate cb_setDateSelected_Ljava_util_Calendar_Z;
         static Delegate GetSetDateSelected_Ljava_util_Calendar_ZHandler ()
         {
             if (cb_setDateSelected_Ljava_util_Calendar_Z == null)
@@ -316,14 +322,15 @@ namespace Com.Dorberel.Materialcalendarview
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod (Handle, id_setDateSelected_Ljava_util_Calendar_Z, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDateSelected", "(Ljava/util/Calendar;Z)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDateSelected", "(Ljava/util/Calendar;Z)V"), __args);
             GC.KeepAlive (p0);
         }
+        static IntPtr id_setDateSelected_Ljava_util_Calendar_Z;
 
+        static Delegate cb_setDateSelected_Ljava_util_Date_Z;
         static Delegate GetSetDateSelected_Ljava_util_Date_ZHandler ()
         {
             if (cb_setDateSelected_Ljava_util_Date_Z == null)
@@ -350,14 +357,15 @@ namespace Com.Dorberel.Materialcalendarview
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (p0);
             __args [1] = new JValue (p1);
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod (Handle, id_setDateSelected_Ljava_util_Date_Z, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDateSelected", "(Ljava/util/Date;Z)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDateSelected", "(Ljava/util/Date;Z)V"), __args);
             GC.KeepAlive (p0);
         }
+        static IntPtr id_setDateSelected_Ljava_util_Date_Z;
 
+        static Delegate cb_setDateTextAppearance_I;
         static Delegate GetSetDateTextAppearance_IHandler ()
         {
             if (cb_setDateTextAppearance_I == null)
@@ -391,7 +399,9 @@ namespace Com.Dorberel.Materialcalendarview
             }
             JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDateTextAppearance", "(I)V"), __args);
         }
+        static IntPtr id_setDateTextAppearance_I;
 
+        static Delegate cb_setDayFormatter_Lcom_dorberel_materialcalendarview_format_DayFormatter_;
         static Delegate GetSetDayFormatter_Lcom_dorberel_materialcalendarview_format_DayFormatter_Handler ()
         {
             if (cb_setDayFormatter_Lcom_dorberel_materialcalendarview_format_DayFormatter_ == null)
@@ -419,14 +429,15 @@ namespace Com.Dorberel.Materialcalendarview
                 id_setDayFormatter_Lcom_dorberel_materialcalendarview_format_DayFormatter_ = JNIEnv.GetMethodID (class_ref, "setDayFormatter", "(Lcom/dorberel/materialcalendarview/format/DayFormatter;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod (Handle, id_setDayFormatter_Lcom_dorberel_materialcalendarview_format_DayFormatter_, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDayFormatter", "(Lcom/dorberel/materialcalendarview/format/DayFormatter;)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDayFormatter", "(Lcom/dorberel/materialcalendarview/format/DayFormatter;)V"), __args);
             GC.KeepAlive (p0);
         }
+        static IntPtr id_setDayFormatter_Lcom_dorberel_materialcalendarview_format_DayFormatter_;
 
+        static Delegate cb_setHeaderTextAppearance_I;
         static Delegate GetSetHeaderTextAppearance_IHandler ()
         {
             if (cb_setHeaderTextAppearance_I == null)
@@ -456,7 +467,9 @@ namespace Com.Dorberel.Materialcalendarview
             }
             JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeaderTextAppearance", "(I)V"), __args);
         }
+        static IntPtr id_setHeaderTextAppearance_I;
 
+        static Delegate cb_setOnDateChangedListener_Lcom_dorberel_materialcalendarview_OnDateSelectedListener_;
         static Delegate GetSetOnDateChangedListener_Lcom_dorberel_materialcalendarview_OnDateSelectedListener_Handler ()
         {
             if (cb_setOnDateChangedListener_Lcom_dorberel_materialcalendarview_OnDateSelectedListener_ == null)
@@ -482,16 +495,17 @@ namespace Com.Dorberel.Materialcalendarview
                 id_setOnDateChangedListener_Lcom_dorberel_materialcalendarview_OnDateSelectedListener_ = JNIEnv.GetMethodID (class_ref, "setOnDateChangedListener", "(Lcom/dorberel/materialcalendarview/OnDateSelectedListener;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (p0);
-            if (GetType () == ThresholdType) {
+            if (GetType () == ThresholdType)
                 JNIEnv.CallVoidMethod (Handle, id_setOnDateChangedListener_Lcom_dorberel_materialcalendarview_OnDateSelectedListener_, __args);
-                return;
-            }
-            JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnDateChangedListener", "(Lcom/dorberel/materialcalendarview/OnDateSelectedListener;)V"), __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnDateChangedListener", "(Lcom/dorberel/materialcalendarview/OnDateSelectedListener;)V"), __args);
             // Keeps the listener's wrapper alive through the call. Once the call returns, the Java
             // side holds its own reference to the listener.
             GC.KeepAlive (p0);
         }
+        static IntPtr id_setOnDateChangedListener_Lcom_dorberel_materialcalendarview_OnDateSelectedListener_;
 
+        static Delegate cb_setOnMonthChangedListener_Lcom_dorberel_materialcalendarview_OnMonthChangedListener_;
         /// <summary>
         /// The month-listener delegate is cached in its static field, as with the other handlers,
         /// so that it outlives the native registration.
@@ -514,5 +528,20 @@ namespace Com.Dorberel.Materialcalendarview
             var p0 = Java.Lang.Object.GetObject<IOnMonthChangedListener> (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.SetOnMonthChangedListener (p0);
         }
+
+        [Register ("setOnMonthChangedListener", "(Lcom/dorberel/materialcalendarview/OnMonthChangedListener;)V", "GetSetOnMonthChangedListener_Lcom_dorberel_materialcalendarview_OnMonthChangedListener_Handler")]
+        public virtual unsafe void SetOnMonthChangedListener (IOnMonthChangedListener p0)
+        {
+            if (id_setOnMonthChangedListener_Lcom_dorberel_materialcalendarview_OnMonthChangedListener_ == IntPtr.Zero)
+                id_setOnMonthChangedListener_Lcom_dorberel_materialcalendarview_OnMonthChangedListener_ = JNIEnv.GetMethodID (class_ref, "setOnMonthChangedListener", "(Lcom/dorberel/materialcalendarview/OnMonthChangedListener;)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (p0);
+            if (GetType () == ThresholdType)
+                JNIEnv.CallVoidMethod (Handle, id_setOnMonthChangedListener_Lcom_dorberel_materialcalendarview_OnMonthChangedListener_, __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnMonthChangedListener", "(Lcom/dorberel/materialcalendarview/OnMonthChangedListener;)V"), __args);
+            GC.KeepAlive (p0);
+        }
+        static IntPtr id_setOnMonthChangedListener_Lcom_dorberel_materialcalendarview_OnMonthChangedListener_;
     }
 }

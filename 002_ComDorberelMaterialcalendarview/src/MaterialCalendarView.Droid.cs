@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 
 namespace Com.Dorberel.Materialcalendarview {
-	[global::Android.Runtime.Register ("com/dorberel/materialcalendarview/MaterialCalendarView", DoNotGenerateAcw=true)]
 	public partial class MaterialCalendarView : global::Android.Views.ViewGroup {
 
 		/// <summary>
@@ -29,6 +28,7 @@ namespace Com.Dorberel.Materialcalendarview {
 					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFirstDayOfWeek", "()I"));
 			}
 		}
+		static IntPtr id_getFirstDayOfWeek;
 
 		static Delegate cb_getLeftArrowMask;
 #pragma warning disable 0169
@@ -115,6 +115,8 @@ namespace Com.Dorberel.Materialcalendarview {
 				GC.KeepAlive (value);
 			}
 		}
+		static IntPtr id_getLeftArrowMask;
+		static IntPtr id_setLeftArrowMask_Landroid_graphics_drawable_Drawable_;
 
 		static Delegate cb_getMaximumDate;
 #pragma warning disable 0169
@@ -147,6 +149,7 @@ namespace Com.Dorberel.Materialcalendarview {
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.CalendarDay> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaximumDate", "()Lcom/dorberel/materialcalendarview/CalendarDay;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+		static IntPtr id_getMaximumDate;
 
 		static Delegate cb_getMinimumDate;
 #pragma warning disable 0169
@@ -175,6 +178,7 @@ namespace Com.Dorberel.Materialcalendarview {
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.CalendarDay> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMinimumDate", "()Lcom/dorberel/materialcalendarview/CalendarDay;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+		static IntPtr id_getMinimumDate;
 
 		static Delegate cb_isPagingEnabled;
 #pragma warning disable 0169
@@ -236,6 +240,8 @@ namespace Com.Dorberel.Materialcalendarview {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPagingEnabled", "(Z)V"), __args);
 			}
 		}
+		static IntPtr id_isPagingEnabled;
+		static IntPtr id_setPagingEnabled_Z;
 
 		static Delegate cb_getRightArrowMask;
 #pragma warning disable 0169
@@ -297,6 +303,8 @@ namespace Com.Dorberel.Materialcalendarview {
 				GC.KeepAlive (value);
 			}
 		}
+		static IntPtr id_getRightArrowMask;
+		static IntPtr id_setRightArrowMask_Landroid_graphics_drawable_Drawable_;
 
 		static Delegate cb_getSelectedDate;
 #pragma warning disable 0169
@@ -365,6 +373,8 @@ namespace Com.Dorberel.Materialcalendarview {
 				GC.KeepAlive (value);
 			}
 		}
+		static IntPtr id_getSelectedDate;
+		static IntPtr id_setSelectedDate_Lcom_dorberel_materialcalendarview_CalendarDay_;
 
 		static Delegate cb_getSelectedDates;
 #pragma warning disable 0169
@@ -401,6 +411,7 @@ namespace Com.Dorberel.Materialcalendarview {
 					return JavaList<global::Com.Dorberel.Materialcalendarview.CalendarDay>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSelectedDates", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+		static IntPtr id_getSelectedDates;
 
 		static Delegate cb_getSelectionColor;
 #pragma warning disable 0169
@@ -460,6 +471,8 @@ namespace Com.Dorberel.Materialcalendarview {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectionColor", "(I)V"), __args);
 			}
 		}
+		static IntPtr id_getSelectionColor;
+		static IntPtr id_setSelectionColor_I;
 
 		static Delegate cb_getSelectionMode;
 #pragma warning disable 0169
@@ -519,6 +532,8 @@ namespace Com.Dorberel.Materialcalendarview {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSelectionMode", "(I)V"), __args);
 			}
 		}
+		static IntPtr id_getSelectionMode;
+		static IntPtr id_setSelectionMode_I;
 
 		static Delegate cb_getShowOtherDates;
 #pragma warning disable 0169
@@ -578,6 +593,8 @@ namespace Com.Dorberel.Materialcalendarview {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShowOtherDates", "(I)V"), __args);
 			}
 		}
+		static IntPtr id_getShowOtherDates;
+		static IntPtr id_setShowOtherDates_I;
 
 		static Delegate cb_getTileHeight;
 #pragma warning disable 0169

@@ -1,5 +1,6 @@
 // Stand-in for the Android.Runtime types of Android's runtime assembly (Mono.Android) that the bindings use.
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 namespace Android.Runtime {
@@ -61,5 +62,53 @@ namespace Android.Runtime {
 		public JValue (double value) : this () { d = value; }
 		public JValue (IntPtr value) : this () { l = value; }
 		public JValue (IJavaObject value) : this () { l = value == null ? IntPtr.Zero : value.Handle; }
+	}
+
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.ReturnValue, AllowMultiple = false)]
+	public sealed class IntDefAttribute : Attribute {
+		public string Type { get; set; }
+		public string [] Fields { get; set; }
+		public bool Flag { get; set; }
+	}
+
+	public static class CharSequence {
+		public static IntPtr ToLocalJniHandle (global::Java.Lang.ICharSequence value) => JNIEnv.ToLocalJniHandle (value);
+	}
+
+	/// <summary>A java.util.List as a managed list (a copy of its elements) and back.</summary>
+	public static class JavaList<T> {
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => (IList<T>) JavaCollection<T>.FromJniHandle (handle, transfer);
+
+		public static IntPtr ToLocalJniHandle (IList<T> items) => JavaCollection<T>.ToLocalJniHandle (items);
+	}
+
+	/// <summary>A java.util.Collection as a managed collection (a copy of its elements) and back, as a java.util.ArrayList.</summary>
+	public static unsafe class JavaCollection<T> {
+		static IntPtr toArray, arrayListClass, arrayListCtor, add;
+
+		public static ICollection<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var array = Jni.CallObject (CallKind.Virtual, handle, IntPtr.Zero, global::Java.Lang.Object.Method (ref toArray, "toArray", "()[Ljava/lang/Object;", "java/util/Collection"), null);
+			var result = new List<T> ((T []) JNIEnv.GetArray (array, JniHandleOwnership.TransferLocalRef, typeof (T)));
+			Peers.Release (handle, transfer);
+			return result;
+		}
+
+		public static IntPtr ToLocalJniHandle (ICollection<T> items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			if (arrayListClass == IntPtr.Zero)
+				arrayListClass = JNIEnv.FindClass ("java/util/ArrayList");
+			var list = Jni.NewObject (arrayListClass, global::Java.Lang.Object.Method (ref arrayListCtor, "<init>", "()V", "java/util/ArrayList"), null);
+			var addId = global::Java.Lang.Object.Method (ref add, "add", "(Ljava/lang/Object;)Z", "java/util/ArrayList");
+			foreach (var item in items) {
+				var arg = new JValue (item as IJavaObject);
+				Jni.CallBoolean (CallKind.Virtual, list, IntPtr.Zero, addId, &arg);
+			}
+			return list;
+		}
 	}
 }

@@ -177,4 +177,29 @@ namespace Java.Lang {
 			}
 		}
 	}
+
+	[Register ("java/lang/CharSequence", "", "")]
+	public interface ICharSequence : IJavaObject {
+	}
+
+	[Register ("java/lang/String", DoNotGenerateAcw = true)]
+	public sealed class String : Object, ICharSequence {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/String", typeof (String));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		internal String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		/// <summary>A Java string holding the text.</summary>
+		public String (string value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			SetHandle (JNIEnv.NewString (value), JniHandleOwnership.TransferLocalRef);
+		}
+	}
 }

@@ -1,0 +1,107 @@
+// Stand-in for the view bindings of Android's runtime assembly (Mono.Android): View, ViewGroup, TextView,
+// CheckedTextView, AttributeSet and Drawable, over the Java stand-ins in stubs/java/android. They carry no drawing.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Views {
+
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View", typeof (View));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
+	public abstract class ViewGroup : View {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/ViewGroup", typeof (ViewGroup));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
+		protected abstract void OnLayout (bool changed, int l, int t, int r, int b);
+	}
+}
+
+namespace Android.Widget {
+
+	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
+	public class TextView : global::Android.Views.View {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/TextView", typeof (TextView));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/widget/CheckedTextView", DoNotGenerateAcw = true)]
+	public class CheckedTextView : TextView {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/CheckedTextView", typeof (CheckedTextView));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected CheckedTextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
+namespace Android.Util {
+
+	[Register ("android/util/AttributeSet", "", "")]
+	public interface IAttributeSet : IJavaObject {
+	}
+}
+
+namespace Android.Graphics.Drawables {
+
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	public class Drawable : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/drawable/Drawable", typeof (Drawable));
+
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe Drawable () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+	}
+}
