@@ -123,18 +123,32 @@ namespace Tests {
 			Assert.Equal (new [] { "kept-1", "kept-2" }, Types (server.Events (capped)));
 		}
 
+		// Reads and writes Revenue's protected fields.
+		class FieldRevenue : Revenue {
+			public (string, int, string, bool) Fields () => (ProductId, Quantity, Price?.ToString (), IsValidRevenue);
+			public void Rename (string productId, int quantity) => (ProductId, Quantity) = (productId, quantity);
+		}
+
 		[Fact]
 		public void RevenueIsSentOnlyWithAPrice ()
 		{
 			var key = NewKey ();
 			var client = Client (key);
 			client.LogRevenueV2 (new Revenue ().SetProductId ("gems_100").SetQuantity (2).SetPrice (4.99).SetRevenueType ("purchase").SetReceipt ("receipt-1", "sig-1"));
-			client.LogRevenueV2 (new Revenue ().SetProductId ("no_price"));
+			var unpriced = new FieldRevenue ();
+			unpriced.SetProductId ("no_price").SetQuantity (3);
+			Assert.Equal (("no_price", 3, null, false), unpriced.Fields ());
+			client.LogRevenueV2 (unpriced);
+			var fields = new FieldRevenue ();
+			Assert.Same (fields, fields.SetPrice (2.5));
+			fields.Rename ("renamed", 4);
+			Assert.Equal (("renamed", 4, "2.5", true), fields.Fields ());
+			client.LogRevenueV2 (fields);
 			client.LogRevenue ("coins_50", 1, 0.99);
 			client.UploadEvents ();
 
 			var events = server.Events (key);
-			Assert.Equal (new [] { Constants.AmpRevenueEvent, Constants.AmpRevenueEvent }, Types (events));
+			Assert.Equal (Enumerable.Repeat (Constants.AmpRevenueEvent, 3), Types (events));
 			var gems = events [0].GetProperty ("event_properties");
 			Assert.Equal (4.99, gems.GetProperty (Constants.AmpRevenuePrice).GetDouble ());
 			Assert.Equal (2, gems.GetProperty (Constants.AmpRevenueQuantity).GetInt32 ());
@@ -142,7 +156,8 @@ namespace Tests {
 			Assert.Equal ("purchase", gems.GetProperty (Constants.AmpRevenueRevenueType).GetString ());
 			Assert.Equal ("receipt-1", gems.GetProperty (Constants.AmpRevenueReceipt).GetString ());
 			Assert.Equal ("sig-1", gems.GetProperty (Constants.AmpRevenueReceiptSig).GetString ());
-			Assert.Equal ("coins_50", events [1].GetProperty ("event_properties").GetProperty (Constants.AmpRevenueProductId).GetString ());
+			Assert.Equal (4, events [1].GetProperty ("event_properties").GetProperty (Constants.AmpRevenueQuantity).GetInt32 ());
+			Assert.Equal ("coins_50", events [2].GetProperty ("event_properties").GetProperty (Constants.AmpRevenueProductId).GetString ());
 		}
 
 		[Fact]

@@ -175,9 +175,13 @@ namespace Tests {
 
 			calendar.AddDecorators (decorator);
 			Assert.Equal (new [] { "2024-02-15 2/15", "2024-02-15 2/15", "2024-03-15 3/15" }, decorator.Decorated);
+			Assert.Equal (126, decorator.Asked);
+			calendar.RemoveDecorators ();
+			calendar.AddDecorators (new List<IDayViewDecorator> { decorator });
+			Assert.Equal (168, decorator.Asked);
 			calendar.RemoveDecorators ();
 			calendar.GoToPrevious ();
-			Assert.Equal (126, decorator.Asked);
+			Assert.Equal (168, decorator.Asked);
 
 			var day = new DayView (Application.Context, Day (2024, 1, 29));
 			Assert.Equal ("29", day.Label);

@@ -50,26 +50,21 @@ namespace Android.Runtime {
 
 		// ---- Types: [Register] on the classes of the loaded assemblies, then the __TypeRegistrations packages.
 
+		// Under the lock, so that no lookup sees an assembly half scanned.
 		static void ScanAssemblies ()
 		{
-			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
-				lock (gate) {
-					if (!scanned.Add (asm))
+			lock (gate) {
+				foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+					if (!scanned.Add (asm) || (asm != typeof (Peers).Assembly && !asm.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android")))
 						continue;
-				}
-				if (asm != typeof (Peers).Assembly && !asm.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android"))
-					continue;
-				foreach (var t in asm.GetTypes ()) {
-					var reg = t.IsInterface ? null : t.GetCustomAttribute<RegisterAttribute> (false);
-					if (reg == null)
-						continue;
-					lock (gate) {
+					foreach (var t in asm.GetTypes ()) {
+						var reg = t.IsInterface ? null : t.GetCustomAttribute<RegisterAttribute> (false);
 						// An Invoker shares its abstract type's name: keep the base type.
-						if (!types.TryGetValue (reg.Name, out var had) || t.IsAssignableFrom (had))
+						if (reg != null && (!types.TryGetValue (reg.Name, out var had) || t.IsAssignableFrom (had)))
 							types [reg.Name] = t;
 					}
+					asm.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)?.Invoke (null, null);
 				}
-				asm.GetType ("Java.Interop.__TypeRegistrations")?.GetMethod ("RegisterPackages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)?.Invoke (null, null);
 			}
 		}
 
