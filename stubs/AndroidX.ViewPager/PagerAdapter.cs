@@ -8,14 +8,6 @@ namespace AndroidX.ViewPager.Widget {
 
 	[Register ("androidx/viewpager/widget/PagerAdapter", DoNotGenerateAcw = true)]
 	public abstract class PagerAdapter : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("androidx/viewpager/widget/PagerAdapter", typeof (PagerAdapter));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected PagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -11,12 +11,6 @@ namespace Android.BillingClient.Api {
 	public sealed class SkuDetails : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/android/billingclient/api/SkuDetails", typeof (SkuDetails));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		internal SkuDetails (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

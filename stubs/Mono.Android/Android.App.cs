@@ -22,12 +22,6 @@ namespace Android.App {
 		static readonly object gate = new object ();
 		static global::Android.Content.Context context;
 
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -8,14 +8,6 @@ namespace Android.Views {
 
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/View", typeof (View));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -23,14 +15,6 @@ namespace Android.Views {
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
 	public abstract class ViewGroup : View {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/view/ViewGroup", typeof (ViewGroup));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -44,14 +28,6 @@ namespace Android.Widget {
 
 	[Register ("android/widget/TextView", DoNotGenerateAcw = true)]
 	public class TextView : global::Android.Views.View {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/TextView", typeof (TextView));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected TextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -59,14 +35,6 @@ namespace Android.Widget {
 
 	[Register ("android/widget/CheckedTextView", DoNotGenerateAcw = true)]
 	public class CheckedTextView : TextView {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("android/widget/CheckedTextView", typeof (CheckedTextView));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected CheckedTextView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -85,12 +53,6 @@ namespace Android.Graphics.Drawables {
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
 	public class Drawable : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("android/graphics/drawable/Drawable", typeof (Drawable));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{

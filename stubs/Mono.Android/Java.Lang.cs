@@ -132,14 +132,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
 	public sealed class Double : Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Double", typeof (Double));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		internal Double (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -148,12 +140,6 @@ namespace Java.Lang {
 	[Register ("java/lang/System", DoNotGenerateAcw = true)]
 	public sealed class JavaSystem : Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/System", typeof (JavaSystem));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
 
 		internal JavaSystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -184,14 +170,6 @@ namespace Java.Lang {
 
 	[Register ("java/lang/String", DoNotGenerateAcw = true)]
 	public sealed class String : Object, ICharSequence {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/String", typeof (String));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		internal String (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

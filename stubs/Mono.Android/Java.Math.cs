@@ -9,12 +9,6 @@ namespace Java.Math {
 	public class BigDecimal : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/math/BigDecimal", typeof (BigDecimal));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected BigDecimal (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -10,12 +10,6 @@ namespace Java.Util {
 	public class Calendar : global::Java.Lang.Object {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Calendar", typeof (Calendar));
 
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected Calendar (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -42,14 +36,6 @@ namespace Java.Util {
 
 	[Register ("java/util/Date", DoNotGenerateAcw = true)]
 	public class Date : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/util/Date", typeof (Date));
-
-		public override JniPeerMembers JniPeerMembers => _members;
-
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected Date (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -14,8 +14,6 @@ public abstract class ViewGroup extends View {
 
     public void addView(View child) { children.add(child); }
     public void removeAllViews() { children.clear(); }
-    public int getChildCount() { return children.size(); }
-    public View getChildAt(int index) { return children.get(index); }
 
     protected abstract void onLayout(boolean changed, int l, int t, int r, int b);
 }
