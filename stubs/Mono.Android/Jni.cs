@@ -145,7 +145,6 @@ namespace Android.Runtime {
 		public static IntPtr AllocObject (IntPtr cls) { var e = Env; return Checked (e, ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) fns [27]) (e, cls)); }
 		public static IntPtr NewObject (IntPtr cls, IntPtr ctor, void* args) { var e = Env; return Checked (e, ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, IntPtr>) fns [30]) (e, cls, ctor, args)); }
 		public static IntPtr GetObjectClass (IntPtr o) { var e = Env; return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) fns [31]) (e, o); }
-		public static bool IsInstanceOf (IntPtr o, IntPtr cls) { var e = Env; return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) fns [32]) (e, o, cls) != 0; }
 
 		// GetMethodID (33), GetFieldID (94), GetStaticMethodID (113), GetStaticFieldID (144) share one shape.
 		public static IntPtr GetMemberID (int index, IntPtr cls, string name, string signature)
