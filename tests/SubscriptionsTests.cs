@@ -64,6 +64,7 @@ namespace Tests {
 			Assert.Contains (QuadatroSubscriptionUpdateParameters.ProrationMode.ImmediateWithoutProration, modes);
 			Assert.Contains (QuadatroSubscriptionUpdateParameters.ProrationMode.ImmediateWithTimeProration, modes);
 			Assert.Equal (QuadatroSubscriptionUpdateParameters.ProrationMode.Deferred, QuadatroSubscriptionUpdateParameters.ProrationMode.ValueOf ("DEFERRED"));
+			Assert.Same (QuadatroSubscriptionUpdateParameters.ProrationMode.ValueOf ("IMMEDIATE_WITHOUT_PRORATION"), QuadatroSubscriptionUpdateParameters.ProrationMode.ImmediateWithoutProration);
 		}
 
 		[Fact]
@@ -100,7 +101,7 @@ namespace Tests {
 		{
 			var p = new QuadatroSubscriptionUpdateParameters ("basic_monthly", QuadatroSubscriptionUpdateParameters.ProrationMode.ImmediateWithTimeProration);
 			Assert.Equal ("basic_monthly", p.OldSubVendorProductId);
-			Assert.Equal (QuadatroSubscriptionUpdateParameters.ProrationMode.ImmediateWithTimeProration, p.GetProrationMode ());
+			Assert.Same (QuadatroSubscriptionUpdateParameters.ProrationMode.ImmediateWithTimeProration, p.GetProrationMode ());
 		}
 
 		class ResultCallback : global::Java.Lang.Object, ICallback {

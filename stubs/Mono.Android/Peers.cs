@@ -1,5 +1,5 @@
 // Stand-in for the managed half of Android's runtime (Mono.Android): maps Java classes to the bound C# types, keeps
-// the Java peers of objects made in C#, gives C# implementations of Java interfaces a java.lang.reflect.Proxy peer and
+// the Java peers of objects made in C# and remembers the wrappers of Java-made objects, gives C# implementations of Java interfaces a java.lang.reflect.Proxy peer and
 // runs their [Register] connectors when Java calls them.
 using System;
 using System.Collections.Generic;
@@ -16,6 +16,7 @@ namespace Android.Runtime {
 		static readonly Dictionary<string, Type> types = new Dictionary<string, Type> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
 		static readonly Dictionary<int, List<Java.Lang.Object>> made = new Dictionary<int, List<Java.Lang.Object>> ();
+		static readonly Dictionary<int, List<WeakReference<Java.Lang.Object>>> wrapped = new Dictionary<int, List<WeakReference<Java.Lang.Object>>> ();
 		static readonly Dictionary<(Type, string, string), Delegate> connectors = new Dictionary<(Type, string, string), Delegate> ();
 		static IntPtr handlerClass, objectClass, systemClass, classGetName, identityHash;
 
@@ -111,13 +112,17 @@ namespace Android.Runtime {
 		{
 			if (handle == IntPtr.Zero)
 				return null;
-			var peer = Find (handle);
-			if (peer != null && target.IsInstanceOfType (peer)) {
+			int h = IdentityHash (handle);
+			var peer = Find (handle, h, target);
+			if (peer != null) {
 				Release (handle, transfer);
 				return peer;
 			}
 			var type = WrapperType (handle, target);
-			return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+			var o = Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+			if (o is Java.Lang.Object w)
+				Remember (h, w);
+			return o;
 		}
 
 		internal static void Release (IntPtr handle, JniHandleOwnership transfer)
@@ -140,16 +145,32 @@ namespace Android.Runtime {
 			}
 		}
 
-		static Java.Lang.Object Find (IntPtr handle)
+		// ---- Wrappers of objects made in Java: remembered weakly, so that Java handing one over again gives the same
+		// managed object while it lives, and a wrapper that nothing refers to is still collected and frees its reference.
+
+		static void Remember (int h, Java.Lang.Object o)
 		{
-			int h = IdentityHash (handle);
-			Java.Lang.Object[] list;
 			lock (gate) {
-				if (!made.TryGetValue (h, out var l))
-					return null;
-				list = l.ToArray ();
+				if (!wrapped.TryGetValue (h, out var list))
+					wrapped [h] = list = new List<WeakReference<Java.Lang.Object>> ();
+				list.RemoveAll (r => !r.TryGetTarget (out _));
+				list.Add (new WeakReference<Java.Lang.Object> (o));
 			}
-			return list.FirstOrDefault (o => Jni.IsSameObject (o.Handle, handle));
+		}
+
+		// A peer or a living wrapper of `handle` (whose identity hash is `h`) that is a `target`.
+		static Java.Lang.Object Find (IntPtr handle, int h, Type target)
+		{
+			var list = new List<Java.Lang.Object> ();
+			lock (gate) {
+				if (made.TryGetValue (h, out var m))
+					list.AddRange (m);
+				if (wrapped.TryGetValue (h, out var w))
+					foreach (var r in w)
+						if (r.TryGetTarget (out var o))
+							list.Add (o);
+			}
+			return list.FirstOrDefault (o => target.IsInstanceOfType (o) && Jni.IsSameObject (o.Handle, handle));
 		}
 
 		// ---- C# implementations of Java interfaces.
