@@ -162,7 +162,7 @@ namespace Android.Runtime {
 		public const int MethodID = 33, FieldID = 94, StaticMethodID = 113, StaticFieldID = 144;
 
 		// The …MethodA entries: virtual at 36, nonvirtual at 66, static at 116, three per return type in this order.
-		const int TObject = 0, TBoolean = 1, TInt = 5, TLong = 6, TFloat = 7, TDouble = 8, TVoid = 9;
+		const int TObject = 0, TBoolean = 1, TInt = 5, TLong = 6, TVoid = 9;
 
 		static IntPtr Fn (CallKind kind, int type) => fns [(kind == CallKind.Virtual ? 36 : kind == CallKind.Nonvirtual ? 66 : 116) + 3 * type];
 
@@ -201,26 +201,6 @@ namespace Android.Runtime {
 			var r = k == CallKind.Nonvirtual
 				? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void*, long>) f) (e, self, cls, mid, args)
 				: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, long>) f) (e, k == CallKind.Static ? cls : self, mid, args);
-			Check (e);
-			return r;
-		}
-
-		public static float CallFloat (CallKind k, IntPtr self, IntPtr cls, IntPtr mid, void* args)
-		{
-			IntPtr e = Env, f = Fn (k, TFloat);
-			var r = k == CallKind.Nonvirtual
-				? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void*, float>) f) (e, self, cls, mid, args)
-				: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, float>) f) (e, k == CallKind.Static ? cls : self, mid, args);
-			Check (e);
-			return r;
-		}
-
-		public static double CallDouble (CallKind k, IntPtr self, IntPtr cls, IntPtr mid, void* args)
-		{
-			IntPtr e = Env, f = Fn (k, TDouble);
-			var r = k == CallKind.Nonvirtual
-				? ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, void*, double>) f) (e, self, cls, mid, args)
-				: ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, void*, double>) f) (e, k == CallKind.Static ? cls : self, mid, args);
 			Check (e);
 			return r;
 		}

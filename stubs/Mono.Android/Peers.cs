@@ -256,17 +256,12 @@ namespace Android.Runtime {
 		{
 			if (t == typeof (IntPtr))
 				return o;
-			string method = t == typeof (bool) ? "booleanValue" : t == typeof (int) ? "intValue" : t == typeof (long) ? "longValue"
-				: t == typeof (float) ? "floatValue" : t == typeof (double) ? "doubleValue" : throw new NotSupportedException (t.FullName);
+			if (t != typeof (bool))
+				throw new NotSupportedException (t.FullName);
 			var cls = Jni.GetObjectClass (o);
-			var sig = "()" + (t == typeof (bool) ? "Z" : t == typeof (int) ? "I" : t == typeof (long) ? "J" : t == typeof (float) ? "F" : "D");
-			var mid = Jni.GetMemberID (Jni.MethodID, cls, method, sig);
+			var mid = Jni.GetMemberID (Jni.MethodID, cls, "booleanValue", "()Z");
 			Jni.DeleteLocalRef (cls);
-			object r = t == typeof (bool) ? Jni.CallBoolean (CallKind.Virtual, o, IntPtr.Zero, mid, null)
-				: t == typeof (int) ? Jni.CallInt (CallKind.Virtual, o, IntPtr.Zero, mid, null)
-				: t == typeof (long) ? Jni.CallLong (CallKind.Virtual, o, IntPtr.Zero, mid, null)
-				: t == typeof (float) ? Jni.CallFloat (CallKind.Virtual, o, IntPtr.Zero, mid, null)
-				: (object) Jni.CallDouble (CallKind.Virtual, o, IntPtr.Zero, mid, null);
+			var r = Jni.CallBoolean (CallKind.Virtual, o, IntPtr.Zero, mid, null);
 			Jni.DeleteLocalRef (o);
 			return r;
 		}
@@ -277,10 +272,6 @@ namespace Android.Runtime {
 			case null: return IntPtr.Zero;
 			case IntPtr p: return p;
 			case bool b: return ValueOf ("java/lang/Boolean", "Z", new JValue (b));
-			case int i: return ValueOf ("java/lang/Integer", "I", new JValue (i));
-			case long l: return ValueOf ("java/lang/Long", "J", new JValue (l));
-			case float f: return ValueOf ("java/lang/Float", "F", new JValue (f));
-			case double d: return ValueOf ("java/lang/Double", "D", new JValue (d));
 			default: throw new NotSupportedException (value.GetType ().FullName);
 			}
 		}

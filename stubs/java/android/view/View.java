@@ -15,8 +15,6 @@ public class View {
     }
 
     public Context getContext() { return context; }
-    public int getVisibility() { return visibility; }
     public void setVisibility(int visibility) { this.visibility = visibility; }
-    public boolean isEnabled() { return enabled; }
     public void setEnabled(boolean enabled) { this.enabled = enabled; }
 }

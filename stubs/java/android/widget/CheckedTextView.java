@@ -10,6 +10,5 @@ public class CheckedTextView extends TextView {
         super(context);
     }
 
-    public boolean isChecked() { return checked; }
     public void setChecked(boolean checked) { this.checked = checked; }
 }

@@ -11,6 +11,5 @@ public class TextView extends View {
         super(context);
     }
 
-    public CharSequence getText() { return text; }
     public void setText(CharSequence text) { this.text = text; }
 }

@@ -40,8 +40,6 @@ public abstract class CalendarPagerView extends ViewGroup {
         calendar.add(Calendar.DATE, 1);
     }
 
-    List<DayView> getDayViews() { return dayViews; }
-
     /** Applies the view's formatter, selection colour, range and selection to each day. */
     void update() {
         List<CalendarDay> selected = mcv.getSelectedDates();
