@@ -1,6 +1,6 @@
 // Stand-in for the managed half of Android's runtime (Mono.Android): maps Java classes to the bound C# types, keeps
-// the Java peers of objects made in C# and remembers the wrappers of Java-made objects, gives C# implementations of Java interfaces a java.lang.reflect.Proxy peer and
-// runs their [Register] connectors when Java calls them.
+// the Java peers of objects made in C#, remembers every wrapper weakly, gives C# implementations of Java interfaces
+// a java.lang.reflect.Proxy peer and runs their [Register] connectors when Java calls them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,8 +15,8 @@ namespace Android.Runtime {
 		static readonly object gate = new object ();
 		static readonly Dictionary<string, Type> types = new Dictionary<string, Type> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
-		static readonly Dictionary<int, List<Java.Lang.Object>> made = new Dictionary<int, List<Java.Lang.Object>> ();
-		static readonly Dictionary<int, List<WeakReference<Java.Lang.Object>>> wrapped = new Dictionary<int, List<WeakReference<Java.Lang.Object>>> ();
+		static readonly List<Java.Lang.Object> made = new List<Java.Lang.Object> ();
+		static readonly Dictionary<int, List<WeakReference<Java.Lang.Object>>> wrappers = new Dictionary<int, List<WeakReference<Java.Lang.Object>>> ();
 		static readonly Dictionary<(Type, string, string), Delegate> connectors = new Dictionary<(Type, string, string), Delegate> ();
 		static IntPtr handlerClass, objectClass, systemClass, classGetName, identityHash;
 
@@ -133,39 +133,33 @@ namespace Android.Runtime {
 				Jni.DeleteGlobalRef (handle);
 		}
 
-		// ---- Peers of objects made in C#: kept (strongly) so that Java handing one back gives the same managed object.
+		// ---- Every wrapper is remembered weakly, so that Java handing its object over again gives the same managed object
+		// while it lives; a wrapper that nothing refers to is still collected and frees its reference. The peers of
+		// objects made in C# are also kept strongly, as Java may hold them when C# no longer does.
 
 		internal static void Add (Java.Lang.Object o)
 		{
-			int h = IdentityHash (o.Handle);
-			lock (gate) {
-				if (!made.TryGetValue (h, out var list))
-					made [h] = list = new List<Java.Lang.Object> ();
-				list.Add (o);
-			}
+			lock (gate)
+				made.Add (o);
+			Remember (IdentityHash (o.Handle), o);
 		}
-
-		// ---- Wrappers of objects made in Java: remembered weakly, so that Java handing one over again gives the same
-		// managed object while it lives, and a wrapper that nothing refers to is still collected and frees its reference.
 
 		static void Remember (int h, Java.Lang.Object o)
 		{
 			lock (gate) {
-				if (!wrapped.TryGetValue (h, out var list))
-					wrapped [h] = list = new List<WeakReference<Java.Lang.Object>> ();
+				if (!wrappers.TryGetValue (h, out var list))
+					wrappers [h] = list = new List<WeakReference<Java.Lang.Object>> ();
 				list.RemoveAll (r => !r.TryGetTarget (out _));
 				list.Add (new WeakReference<Java.Lang.Object> (o));
 			}
 		}
 
-		// A peer or a living wrapper of `handle` (whose identity hash is `h`) that is a `target`.
+		// A living wrapper of `handle` (whose identity hash is `h`) that is a `target`.
 		static Java.Lang.Object Find (IntPtr handle, int h, Type target)
 		{
 			var list = new List<Java.Lang.Object> ();
 			lock (gate) {
-				if (made.TryGetValue (h, out var m))
-					list.AddRange (m);
-				if (wrapped.TryGetValue (h, out var w))
+				if (wrappers.TryGetValue (h, out var w))
 					foreach (var r in w)
 						if (r.TryGetTarget (out var o))
 							list.Add (o);
