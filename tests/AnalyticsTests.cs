@@ -167,7 +167,9 @@ namespace Tests {
 			var client = Client (key);
 			client.SetUserProperties (new JSONObject ("{\"plan\":\"pro\"}"));
 			client.ClearUserProperties ();
-			client.Identify (new Identify ().Set ("color", "blue"));
+			var identify = new Identify ().Set ("color", "blue");
+			client.Identify (identify);
+			identify.Set ("size", "L");
 			client.UploadEvents ();
 
 			var events = server.Events (key);
@@ -176,6 +178,7 @@ namespace Tests {
 			Assert.Equal ("pro", props [0].GetProperty (Constants.AmpOpSet).GetProperty ("plan").GetString ());
 			Assert.True (props [1].TryGetProperty (Constants.AmpOpClearAll, out _));
 			Assert.Equal ("blue", props [2].GetProperty (Constants.AmpOpSet).GetProperty ("color").GetString ());
+			Assert.False (props [2].GetProperty (Constants.AmpOpSet).TryGetProperty ("size", out _));
 		}
 
 		[Fact]
@@ -228,6 +231,12 @@ namespace Tests {
 			Assert.NotEqual (-1, Amplitude.Instance.SessionId);
 			Amplitude.EndSession ();
 			Assert.Equal (-1, Amplitude.Instance.SessionId);
+			Amplitude.Instance.TrackSessionEvents (true);
+			Amplitude.SetOptOut (true);
+			Amplitude.StartSession ();
+			Amplitude.EndSession ();
+			Amplitude.SetOptOut (false);
+			Amplitude.Instance.TrackSessionEvents (false);
 			Amplitude.LogEvent ("static-event", new JSONObject ("{\"via\":\"static\"}"));
 			Amplitude.UploadEvents ();
 			var events = server.Events (key);

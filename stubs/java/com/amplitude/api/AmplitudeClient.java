@@ -244,7 +244,7 @@ public class AmplitudeClient {
 
     public void identify(Identify identify, boolean outOfSession) {
         if (identify != null && identify.userPropertiesOperations.length() > 0)
-            logIdentify(identify.userPropertiesOperations, outOfSession);
+            logIdentify(truncate(identify.userPropertiesOperations), outOfSession);
     }
 
     public void setUserProperties(JSONObject userProperties) { setUserProperties(userProperties, false); }
@@ -335,12 +335,12 @@ public class AmplitudeClient {
         endSession();
         sessionId = timestamp;
         lastEventTime = timestamp;
-        if (trackingSessionEvents)
+        if (trackingSessionEvents && !optOut)
             queue(START_SESSION_EVENT, null, null, null, timestamp, sessionId);
     }
 
     synchronized void endSession() {
-        if (sessionId >= 0 && trackingSessionEvents)
+        if (sessionId >= 0 && trackingSessionEvents && !optOut)
             queue(END_SESSION_EVENT, null, null, null, lastEventTime, sessionId);
         sessionId = -1;
     }
