@@ -7,8 +7,6 @@ import org.json.JSONException;
 import org.json.JSONObject;
 
 public class Revenue {
-    public static final String TAG = "com.amplitude.api.Revenue";
-
     protected String productId = null;
     protected int quantity = 1;
     protected Double price = null;
