@@ -7,7 +7,6 @@ using Android.Views;
 using Android.Widget;
 using Java.Lang;
 using Java.Util;
-using AndroidXViewPager = AndroidX.ViewPager;
 
 namespace Com.Dorberel.Materialcalendarview
 {

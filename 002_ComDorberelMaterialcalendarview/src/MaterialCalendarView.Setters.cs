@@ -5,7 +5,6 @@ using Android.Views;
 using Com.Dorberel.Materialcalendarview.Format;
 using Java.Lang;
 using Java.Util;
-using sc = System.Collections;
 
 namespace Com.Dorberel.Materialcalendarview
 {
