@@ -22,12 +22,12 @@ namespace Com.Amplitude.Api {
 				// The Java field holds a boxed java.lang.Double, so the wrapper's handle is copied
 				// into a new local reference for SetValue and that copy is deleted afterwards; the
 				// caller's object stays valid.
-				var __id = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("price.Ljava/lang/Double;", this, new JniObjectReference (__id));
+					_members.InstanceFields.SetValue ("price.Ljava/lang/Double;", this, new JniObjectReference (native_value));
 				}
 				finally {
-					JNIEnv.DeleteLocalRef (__id);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -41,12 +41,12 @@ namespace Com.Amplitude.Api {
 			set {
 				// The string is converted to a temporary Java string that the field then
 				// references; the temporary local reference is released in the finally block.
-				IntPtr __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("productId.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("productId.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				}
 				finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -58,12 +58,12 @@ namespace Com.Amplitude.Api {
 				return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (_members.InstanceFields.GetObjectValue ("properties.Lorg/json/JSONObject;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				var __id = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
+				IntPtr native_value = global::Android.Runtime.JNIEnv.ToLocalJniHandle (value);
 				try {
-					_members.InstanceFields.SetValue ("properties.Lorg/json/JSONObject;", this, new JniObjectReference (__id));
+					_members.InstanceFields.SetValue ("properties.Lorg/json/JSONObject;", this, new JniObjectReference (native_value));
 				}
 				finally {
-					JNIEnv.DeleteLocalRef (__id);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -93,12 +93,12 @@ namespace Com.Amplitude.Api {
 				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("receipt.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("receipt.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("receipt.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				}
 				finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -110,12 +110,12 @@ namespace Com.Amplitude.Api {
 				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("receiptSig.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("receiptSig.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("receiptSig.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				}
 				finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -127,12 +127,12 @@ namespace Com.Amplitude.Api {
 				return global::Android.Runtime.JNIEnv.GetString (_members.InstanceFields.GetObjectValue ("revenueType.Ljava/lang/String;", this).Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				IntPtr __args = JNIEnv.NewString (value);
+				IntPtr native_value = JNIEnv.NewString (value);
 				try {
-					_members.InstanceFields.SetValue ("revenueType.Ljava/lang/String;", this, new JniObjectReference (__args));
+					_members.InstanceFields.SetValue ("revenueType.Ljava/lang/String;", this, new JniObjectReference (native_value));
 				}
 				finally {
-					JNIEnv.DeleteLocalRef (__args);
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -177,10 +177,10 @@ namespace Com.Amplitude.Api {
 			try {
 				// Construction happens in two steps so that GetType() can pick the Java class
 				// registered for a managed subclass, not always Revenue.
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle is attached before FinishCreateInstance so the Java constructor can
 				// call back into this managed object through virtual overrides.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
