@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using Android.Runtime;
 using Java.Interop;
-using Com.Amplitude.Api;
 namespace Com.Amplitude.Api {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amplitude.api']/class[@name='Amplitude']"
 	[global::Android.Runtime.Register ("com/amplitude/api/Amplitude", DoNotGenerateAcw=true)]
@@ -58,13 +57,12 @@ namespace Com.Amplitude.Api {
 				return;
 
 			try {
-				JniObjectReference o;
 				// The runtime type is passed so a managed subclass gets the matching Java peer
 				// class.
-				o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The local ref is handed to this peer before FinishCreateInstance, which depends
 				// on the handle being set.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.Amplitude.Api;
 namespace Com.Amplitude.Api {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']"
 	[global::Android.Runtime.Register ("com/amplitude/api/Constants", DoNotGenerateAcw=true)]
@@ -222,13 +221,12 @@ namespace Com.Amplitude.Api {
 				return;
 
 			try {
-				JniObjectReference o;
 				// This starts the Java constructor for the runtime type of this object, not always
 				// Constants, so subclasses get their own Java peer.
-				o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The local reference from construction is handed over so the managed peer owns
 				// it; keeping it as a local ref as well would leak it.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				// This step has to follow SetHandle, because finishing needs the handle already
 				// attached to this peer.
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
