@@ -11,55 +11,55 @@ namespace Com.Dorberel.Materialcalendarview
 		/// Given in density-independent pixels. At a screen density of 2.0, 44 dp is 88 px.
 		/// </summary>
 		[Register ("DEFAULT_TILE_SIZE_DP")]
-		public const int DefaultTileSizeDp = (int) 44;
+		public const int DefaultTileSizeDp = 44;
 
 		/// <summary>
 		/// One is shared with SelectionModeSingle. The compiler will not catch a mix-up between the
 		/// two groups.
 		/// </summary>
 		[Register ("HORIZONTAL")]
-		public const int Horizontal = (int) 1;
+		public const int Horizontal = 1;
 
 		/// <summary>
 		/// This value is negative, so it cannot equal DefaultTileSizeDp or any non-negative size.
 		/// </summary>
 		[Register ("INVALID_TILE_DIMENSION")]
-		public const int InvalidTileDimension = (int) -10;
+		public const int InvalidTileDimension = -10;
 
 		[Register ("SELECTION_MODE_MULTIPLE")]
-		public const int SelectionModeMultiple = (int) 2;
+		public const int SelectionModeMultiple = 2;
 
 		/// <summary>
 		/// Zero is shared with ShowNone and Vertical. These are plain ints, so passing a constant
 		/// from the wrong group still compiles.
 		/// </summary>
 		[Register ("SELECTION_MODE_NONE")]
-		public const int SelectionModeNone = (int) 0;
+		public const int SelectionModeNone = 0;
 
 		[Register ("SELECTION_MODE_RANGE")]
-		public const int SelectionModeRange = (int) 3;
+		public const int SelectionModeRange = 3;
 
 		[Register ("SELECTION_MODE_SINGLE")]
-		public const int SelectionModeSingle = (int) 1;
+		public const int SelectionModeSingle = 1;
 
 		/// <summary>
 		/// Seven equals 4 | 2 | 1, so it includes the bit of ShowDefaults.
 		/// </summary>
 		[Register ("SHOW_ALL")]
-		public const int ShowAll = (int) 7;
+		public const int ShowAll = 7;
 
 		/// <summary>
 		/// Every value matches the Java field named in Register. Changing a number here would send
 		/// Java a different value than its own constant.
 		/// </summary>
 		[Register ("SHOW_DEFAULTS")]
-		public const int ShowDefaults = (int) 4;
+		public const int ShowDefaults = 4;
 
 		[Register ("SHOW_NONE")]
-		public const int ShowNone = (int) 0;
+		public const int ShowNone = 0;
 
 		[Register ("VERTICAL")]
-		public const int Vertical = (int) 0;
+		public const int Vertical = 0;
 
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {

@@ -8,167 +8,167 @@ namespace Com.Amplitude.Api {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_OP_ADD']"
 		[Register ("AMP_OP_ADD")]
-		public const string AmpOpAdd = (string) "$add";
+		public const string AmpOpAdd = "$add";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_OP_APPEND']"
 		[Register ("AMP_OP_APPEND")]
-		public const string AmpOpAppend = (string) "$append";
+		public const string AmpOpAppend = "$append";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_OP_CLEAR_ALL']"
 		[Register ("AMP_OP_CLEAR_ALL")]
-		public const string AmpOpClearAll = (string) "$clearAll";
+		public const string AmpOpClearAll = "$clearAll";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_OP_PREPEND']"
 		[Register ("AMP_OP_PREPEND")]
-		public const string AmpOpPrepend = (string) "$prepend";
+		public const string AmpOpPrepend = "$prepend";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_OP_SET']"
 		[Register ("AMP_OP_SET")]
-		public const string AmpOpSet = (string) "$set";
+		public const string AmpOpSet = "$set";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_OP_SET_ONCE']"
 		[Register ("AMP_OP_SET_ONCE")]
-		public const string AmpOpSetOnce = (string) "$setOnce";
+		public const string AmpOpSetOnce = "$setOnce";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_OP_UNSET']"
 		[Register ("AMP_OP_UNSET")]
-		public const string AmpOpUnset = (string) "$unset";
+		public const string AmpOpUnset = "$unset";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_REVENUE_EVENT']"
 		[Register ("AMP_REVENUE_EVENT")]
-		public const string AmpRevenueEvent = (string) "revenue_amount";
+		public const string AmpRevenueEvent = "revenue_amount";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_REVENUE_PRICE']"
 		[Register ("AMP_REVENUE_PRICE")]
-		public const string AmpRevenuePrice = (string) "$price";
+		public const string AmpRevenuePrice = "$price";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_REVENUE_PRODUCT_ID']"
 		[Register ("AMP_REVENUE_PRODUCT_ID")]
-		public const string AmpRevenueProductId = (string) "$productId";
+		public const string AmpRevenueProductId = "$productId";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_REVENUE_QUANTITY']"
 		[Register ("AMP_REVENUE_QUANTITY")]
-		public const string AmpRevenueQuantity = (string) "$quantity";
+		public const string AmpRevenueQuantity = "$quantity";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_REVENUE_RECEIPT']"
 		[Register ("AMP_REVENUE_RECEIPT")]
-		public const string AmpRevenueReceipt = (string) "$receipt";
+		public const string AmpRevenueReceipt = "$receipt";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_REVENUE_RECEIPT_SIG']"
 		[Register ("AMP_REVENUE_RECEIPT_SIG")]
-		public const string AmpRevenueReceiptSig = (string) "$receiptSig";
+		public const string AmpRevenueReceiptSig = "$receiptSig";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='AMP_REVENUE_REVENUE_TYPE']"
 		[Register ("AMP_REVENUE_REVENUE_TYPE")]
-		public const string AmpRevenueRevenueType = (string) "$revenueType";
+		public const string AmpRevenueRevenueType = "$revenueType";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='API_VERSION']"
 		[Register ("API_VERSION")]
-		public const int ApiVersion = (int) 2;
+		public const int ApiVersion = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='DATABASE_NAME']"
 		[Register ("DATABASE_NAME")]
-		public const string DatabaseName = (string) "com.amplitude.api";
+		public const string DatabaseName = "com.amplitude.api";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='DATABASE_VERSION']"
 		[Register ("DATABASE_VERSION")]
-		public const int DatabaseVersion = (int) 3;
+		public const int DatabaseVersion = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='DEFAULT_INSTANCE']"
 		[Register ("DEFAULT_INSTANCE")]
-		public const string DefaultInstance = (string) "$default_instance";
+		public const string DefaultInstance = "$default_instance";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='EVENT_LOG_URL']"
 		[Register ("EVENT_LOG_URL")]
-		public const string EventLogUrl = (string) "https://api.amplitude.com/";
+		public const string EventLogUrl = "https://api.amplitude.com/";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='EVENT_MAX_COUNT']"
 		[Register ("EVENT_MAX_COUNT")]
-		public const int EventMaxCount = (int) 1000;
+		public const int EventMaxCount = 1000;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='EVENT_REMOVE_BATCH_SIZE']"
 		[Register ("EVENT_REMOVE_BATCH_SIZE")]
-		public const int EventRemoveBatchSize = (int) 20;
+		public const int EventRemoveBatchSize = 20;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='EVENT_UPLOAD_MAX_BATCH_SIZE']"
 		[Register ("EVENT_UPLOAD_MAX_BATCH_SIZE")]
-		public const int EventUploadMaxBatchSize = (int) 100;
+		public const int EventUploadMaxBatchSize = 100;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='EVENT_UPLOAD_PERIOD_MILLIS']"
 		[Register ("EVENT_UPLOAD_PERIOD_MILLIS")]
-		public const long EventUploadPeriodMillis = (long) 30000;
+		public const long EventUploadPeriodMillis = 30000;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='EVENT_UPLOAD_THRESHOLD']"
 		[Register ("EVENT_UPLOAD_THRESHOLD")]
-		public const int EventUploadThreshold = (int) 30;
+		public const int EventUploadThreshold = 30;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='IDENTIFY_EVENT']"
 		[Register ("IDENTIFY_EVENT")]
-		public const string IdentifyEvent = (string) "$identify";
+		public const string IdentifyEvent = "$identify";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='LIBRARY']"
 		[Register ("LIBRARY")]
-		public const string Library = (string) "amplitude-android";
+		public const string Library = "amplitude-android";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='MAX_PROPERTY_KEYS']"
 		[Register ("MAX_PROPERTY_KEYS")]
-		public const int MaxPropertyKeys = (int) 1000;
+		public const int MaxPropertyKeys = 1000;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='MAX_STRING_LENGTH']"
 		[Register ("MAX_STRING_LENGTH")]
-		public const int MaxStringLength = (int) 1024;
+		public const int MaxStringLength = 1024;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='MIN_TIME_BETWEEN_SESSIONS_MILLIS']"
 		[Register ("MIN_TIME_BETWEEN_SESSIONS_MILLIS")]
-		public const long MinTimeBetweenSessionsMillis = (long) 300000;
+		public const long MinTimeBetweenSessionsMillis = 300000;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='PACKAGE_NAME']"
 		[Register ("PACKAGE_NAME")]
-		public const string PackageName = (string) "com.amplitude.api";
+		public const string PackageName = "com.amplitude.api";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='PLATFORM']"
 		[Register ("PLATFORM")]
-		public const string Platform = (string) "Android";
+		public const string Platform = "Android";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='PREFKEY_DEVICE_ID']"
 		[Register ("PREFKEY_DEVICE_ID")]
-		public const string PrefkeyDeviceId = (string) "com.amplitude.api.deviceId";
+		public const string PrefkeyDeviceId = "com.amplitude.api.deviceId";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='PREFKEY_LAST_EVENT_ID']"
 		[Register ("PREFKEY_LAST_EVENT_ID")]
-		public const string PrefkeyLastEventId = (string) "com.amplitude.api.lastEventId";
+		public const string PrefkeyLastEventId = "com.amplitude.api.lastEventId";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='PREFKEY_LAST_EVENT_TIME']"
 		[Register ("PREFKEY_LAST_EVENT_TIME")]
-		public const string PrefkeyLastEventTime = (string) "com.amplitude.api.lastEventTime";
+		public const string PrefkeyLastEventTime = "com.amplitude.api.lastEventTime";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='PREFKEY_LAST_IDENTIFY_ID']"
 		[Register ("PREFKEY_LAST_IDENTIFY_ID")]
-		public const string PrefkeyLastIdentifyId = (string) "com.amplitude.api.lastIdentifyId";
+		public const string PrefkeyLastIdentifyId = "com.amplitude.api.lastIdentifyId";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='PREFKEY_OPT_OUT']"
 		[Register ("PREFKEY_OPT_OUT")]
-		public const string PrefkeyOptOut = (string) "com.amplitude.api.optOut";
+		public const string PrefkeyOptOut = "com.amplitude.api.optOut";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='PREFKEY_PREVIOUS_SESSION_ID']"
 		[Register ("PREFKEY_PREVIOUS_SESSION_ID")]
-		public const string PrefkeyPreviousSessionId = (string) "com.amplitude.api.previousSessionId";
+		public const string PrefkeyPreviousSessionId = "com.amplitude.api.previousSessionId";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='PREFKEY_USER_ID']"
 		[Register ("PREFKEY_USER_ID")]
-		public const string PrefkeyUserId = (string) "com.amplitude.api.userId";
+		public const string PrefkeyUserId = "com.amplitude.api.userId";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='SESSION_TIMEOUT_MILLIS']"
 		[Register ("SESSION_TIMEOUT_MILLIS")]
-		public const long SessionTimeoutMillis = (long) 1800000;
+		public const long SessionTimeoutMillis = 1800000;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='SHARED_PREFERENCES_NAME_PREFIX']"
 		[Register ("SHARED_PREFERENCES_NAME_PREFIX")]
-		public const string SharedPreferencesNamePrefix = (string) "com.amplitude.api";
+		public const string SharedPreferencesNamePrefix = "com.amplitude.api";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Constants']/field[@name='VERSION']"
 		[Register ("VERSION")]
-		public const string Version = (string) "2.15.0";
+		public const string Version = "2.15.0";
 		/// <summary>
 		/// Gives the raw JNI handle of the Java class com/amplitude/api/Constants, resolved through
 		/// _members, so other bindings can use it without looking the class up again.

@@ -9,7 +9,7 @@ namespace Com.Amplitude.Api {
 	public class Revenue : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Revenue']/field[@name='TAG']"
 		[Register ("TAG")]
-		public const string Tag = (string) "com.amplitude.api.Revenue";
+		public const string Tag = "com.amplitude.api.Revenue";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.amplitude.api']/class[@name='Revenue']/field[@name='price']"
 		[Register ("price")]
 		protected global::Java.Lang.Double Price {
