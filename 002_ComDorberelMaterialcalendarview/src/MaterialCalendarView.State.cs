@@ -79,7 +79,7 @@ namespace Com.Dorberel.Materialcalendarview {
 				// subclass instead calls the Java base implementation nonvirtually. If an override
 				// routed through n_Edit made a virtual call here, it would dispatch back into
 				// itself without end.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallObjectMethod (Handle, id_edit), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "edit", "()Lcom/dorberel/materialcalendarview/MaterialCalendarView$StateBuilder;")), JniHandleOwnership.TransferLocalRef);
@@ -153,7 +153,7 @@ namespace Com.Dorberel.Materialcalendarview {
 				// StateBuilder. So the constructor signature is built at run time from the JNI
 				// name of the declaring type, which is the outer MaterialCalendarView that the
 				// Java inner class takes as its sole argument.
-				if (((object) this).GetType () != typeof (StateBuilder)) {
+				if (GetType () != typeof (StateBuilder)) {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(L" + global::Android.Runtime.JNIEnv.GetJniName (GetType ().DeclaringType) + ";)V", __args),
 							JniHandleOwnership.TransferLocalRef);
@@ -219,7 +219,7 @@ namespace Com.Dorberel.Materialcalendarview {
 
 				// Same dispatch rule as Edit: virtual for the exact type, nonvirtual for
 				// subclasses, to avoid recursing into the override.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_commit);
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "commit", "()V"));
@@ -268,7 +268,7 @@ namespace Com.Dorberel.Materialcalendarview {
 				__args [0] = new JValue (p0);
 				// Virtual call for the exact type, nonvirtual for subclasses. The result arrives
 				// as a local reference that the wrapper then owns.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallObjectMethod (Handle, id_isCacheCalendarPositionEnabled_Z, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isCacheCalendarPositionEnabled", "(Z)Lcom/dorberel/materialcalendarview/MaterialCalendarView$StateBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -309,7 +309,7 @@ namespace Com.Dorberel.Materialcalendarview {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallObjectMethod (Handle, id_setCalendarDisplayMode_Lcom_dorberel_materialcalendarview_CalendarMode_, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCalendarDisplayMode", "(Lcom/dorberel/materialcalendarview/CalendarMode;)Lcom/dorberel/materialcalendarview/MaterialCalendarView$StateBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -355,7 +355,7 @@ namespace Com.Dorberel.Materialcalendarview {
 				// The weekday value goes in the single argument slot as a JNI int.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallObjectMethod (Handle, id_setFirstDayOfWeek_I, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFirstDayOfWeek", "(I)Lcom/dorberel/materialcalendarview/MaterialCalendarView$StateBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -401,7 +401,7 @@ namespace Com.Dorberel.Materialcalendarview {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallObjectMethod (Handle, id_setMaximumDate_Lcom_dorberel_materialcalendarview_CalendarDay_, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaximumDate", "(Lcom/dorberel/materialcalendarview/CalendarDay;)Lcom/dorberel/materialcalendarview/MaterialCalendarView$StateBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -450,7 +450,7 @@ namespace Com.Dorberel.Materialcalendarview {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallObjectMethod (Handle, id_setMaximumDate_Ljava_util_Calendar_, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaximumDate", "(Ljava/util/Calendar;)Lcom/dorberel/materialcalendarview/MaterialCalendarView$StateBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -498,7 +498,7 @@ namespace Com.Dorberel.Materialcalendarview {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallObjectMethod (Handle, id_setMaximumDate_Ljava_util_Date_, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaximumDate", "(Ljava/util/Date;)Lcom/dorberel/materialcalendarview/MaterialCalendarView$StateBuilder;"), __args), JniHandleOwnership.TransferLocalRef);
@@ -545,7 +545,7 @@ namespace Com.Dorberel.Materialcalendarview {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
 				global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder __ret;
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallObjectMethod (Handle, id_setMinimumDate_Lcom_dorberel_materialcalendarview_CalendarDay_, __args), JniHandleOwnership.TransferLocalRef);
 				else
 					__ret = global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.MaterialCalendarView.StateBuilder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMinimumDate", "(Lcom/dorberel/materialcalendarview/CalendarDay;)Lcom/dorberel/materialcalendarview/MaterialCalendarView$StateBuilder;"), __args), JniHandleOwnership.TransferLocalRef);

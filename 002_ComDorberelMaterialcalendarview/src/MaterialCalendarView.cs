@@ -207,7 +207,7 @@ namespace Com.Dorberel.Materialcalendarview
 				// Exact-type instances take a normal virtual call. For a C# subclass the call is
 				// nonvirtual on the Java class, so base.ArrowColor in an override runs the Java
 				// code instead of dispatching back into the override and recursing forever.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return JNIEnv.CallIntMethod (Handle, id_getArrowColor);
 				else
 					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getArrowColor", "()I"));
@@ -221,7 +221,7 @@ namespace Com.Dorberel.Materialcalendarview
 				// returns.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_setArrowColor_I, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setArrowColor", "(I)V"), __args);
@@ -254,7 +254,7 @@ namespace Com.Dorberel.Materialcalendarview
 			get {
 				if (id_getCalendarContentDescription == IntPtr.Zero)
 					id_getCalendarContentDescription = JNIEnv.GetMethodID (class_ref, "getCalendarContentDescription", "()Ljava/lang/CharSequence;");
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (JNIEnv.CallObjectMethod  (Handle, id_getCalendarContentDescription), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCalendarContentDescription", "()Ljava/lang/CharSequence;")), JniHandleOwnership.TransferLocalRef);
@@ -311,7 +311,7 @@ namespace Com.Dorberel.Materialcalendarview
 			get {
 				if (id_getCurrentDate == IntPtr.Zero)
 					id_getCurrentDate = JNIEnv.GetMethodID (class_ref, "getCurrentDate", "()Lcom/dorberel/materialcalendarview/CalendarDay;");
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.CalendarDay> (JNIEnv.CallObjectMethod  (Handle, id_getCurrentDate), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Com.Dorberel.Materialcalendarview.CalendarDay> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurrentDate", "()Lcom/dorberel/materialcalendarview/CalendarDay;")), JniHandleOwnership.TransferLocalRef);
@@ -323,7 +323,7 @@ namespace Com.Dorberel.Materialcalendarview
 					id_setCurrentDate_Lcom_dorberel_materialcalendarview_CalendarDay_ = JNIEnv.GetMethodID (class_ref, "setCurrentDate", "(Lcom/dorberel/materialcalendarview/CalendarDay;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_setCurrentDate_Lcom_dorberel_materialcalendarview_CalendarDay_, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentDate", "(Lcom/dorberel/materialcalendarview/CalendarDay;)V"), __args);
@@ -376,7 +376,7 @@ namespace Com.Dorberel.Materialcalendarview
 			get {
 				if (id_isDynamicHeightEnabled == IntPtr.Zero)
 					id_isDynamicHeightEnabled = JNIEnv.GetMethodID (class_ref, "isDynamicHeightEnabled", "()Z");
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					return JNIEnv.CallBooleanMethod (Handle, id_isDynamicHeightEnabled);
 				else
 					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isDynamicHeightEnabled", "()Z"));
@@ -388,7 +388,7 @@ namespace Com.Dorberel.Materialcalendarview
 					id_setDynamicHeightEnabled_Z = JNIEnv.GetMethodID (class_ref, "setDynamicHeightEnabled", "(Z)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod  (Handle, id_setDynamicHeightEnabled_Z, __args);
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDynamicHeightEnabled", "(Z)V"), __args);

@@ -59,7 +59,7 @@ namespace Com.Amplitude.Api {
 			try {
 				// The runtime type is passed so a managed subclass gets the matching Java peer
 				// class.
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The local ref is handed to this peer before FinishCreateInstance, which depends
 				// on the handle being set.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

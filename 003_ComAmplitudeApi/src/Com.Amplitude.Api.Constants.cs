@@ -223,7 +223,7 @@ namespace Com.Amplitude.Api {
 			try {
 				// This starts the Java constructor for the runtime type of this object, not always
 				// Constants, so subclasses get their own Java peer.
-				var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The local reference from construction is handed over so the managed peer owns
 				// it; keeping it as a local ref as well would leak it.
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
