@@ -413,7 +413,7 @@ public class AmplitudeClient {
             }
             int status = connection.getResponseCode();
             connection.disconnect();
-            if (status == 200)
+            if (status == HttpURLConnection.HTTP_OK)
                 return true;
             log(WARN, "Upload refused: HTTP " + status);
         } catch (IOException e) {
